@@ -310,8 +310,8 @@ namespace BRITETO.Printer
         public static string IsbtnSetManufactureDate = "KM-200,ELP-188SS,R42,";
 
         /// <summary>
-        /// Copies HLP106_Serial, which includes SP2430, L-5 and TP-44. Those three models are not
-        /// in IsbtnStartLearn.
+        /// Copies HLP106_Serial, which includes KM-100S, KM-100NET, SP2430, L-5 and TP-44. Those
+        /// five models are not in IsbtnStartLearn.
         /// </summary>
         public static string IsbtnU = HLP106_Serial;
 
